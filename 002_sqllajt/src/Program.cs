@@ -8,7 +8,7 @@ namespace sqllajt
         [System.Diagnostics.DebuggerNonUserCode()]
         public void InitializeComponent()
         {
-            this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+            this.StartupUri = new System.Uri("Window2.xaml", System.UriKind.Relative);
         }
 
         /// <summary>
@@ -23,38 +23,6 @@ namespace sqllajt
             App app = new App();
             app.InitializeComponent();
             app.Run();
-        }
-    }
-}
-
-namespace sqllajt.Properties
-{
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
-    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
-        /// <summary>
-        /// Synchronized wraps the one shared instance so reads from several threads are serialized.
-        /// </summary>
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
-
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
-        
-        /// <summary>
-        /// Application-scoped, so it is read-only at run time and changes only by editing the
-        /// configuration file.
-        /// </summary>
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("data source=\"C:\\Users\\devuser\\Desktop\\Learning\\Loose code\\Database Access\\SQLite proje" +
-            "ct from scratch\\sqllajt\\sqllajt\\bin\\Debug\\bazaa.s3db\"")]
-        public string bazaaConnectionString {
-            get {
-                return ((string)(this["bazaaConnectionString"]));
-            }
         }
     }
 }

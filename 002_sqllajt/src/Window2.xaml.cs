@@ -115,6 +115,7 @@ namespace sqllajt
 
         private void button5_Click(object sender, RoutedEventArgs e)
         {
+            brisiboxove();
         }
 
         /// <summary>
