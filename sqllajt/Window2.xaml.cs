@@ -68,11 +68,11 @@ namespace sqllajt
         {
                 if (listView1.SelectedItems.Count > 0) //animacije
                 {
-                    DataRowView a = (DataRowView)listView1.SelectedItem;
+                    DataRowView red = (DataRowView)listView1.SelectedItem;
                     // Column 0 of the bound row holds the ID that identifies the entry to change.
-                    string idundlea = a.Row[0].ToString();
+                    string id = red.Row[0].ToString();
 
-                    etoga.editunosa(idundlea, textBox1.Text, textBox2.Text);
+                    etoga.editunosa(id, textBox1.Text, textBox2.Text);
                     
                     refresh();
                 }
@@ -99,9 +99,9 @@ namespace sqllajt
                 Storyboard sb = (Storyboard)this.FindResource("brisanjelistboxa");
                 sb.Begin();
 
-                DataRowView red1 = (DataRowView)listView1.SelectedItem;
-                string idunla1 = red1.Row[0].ToString();
-                etoga.brisanjeunosa(idunla1, textBox1.Text, textBox2.Text);
+                DataRowView red = (DataRowView)listView1.SelectedItem;
+                string id = red.Row[0].ToString();
+                etoga.brisanjeunosa(id, textBox1.Text, textBox2.Text);
 
                 refresh();
             }
